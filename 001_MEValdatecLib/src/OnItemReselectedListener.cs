@@ -87,7 +87,6 @@ namespace ME.Valdatec.Lib
 			return cb_onItemReselect_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_OnItemReselect_I (IntPtr jnienv, IntPtr native__this, int position)
 		{
 			// DoNotTransfer leaves ownership of native__this with Java.

@@ -94,7 +94,6 @@ internal class IOnItemSelectedListenerInvoker : global::Java.Lang.Object, IOnIte
         return cb_onItemSelect_I;
     }
 
-    [global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
     static void n_OnItemSelect_I (IntPtr jnienv, IntPtr native__this, int position)
     {
         // Finds the managed peer for the Java caller; Java keeps ownership of the reference.
