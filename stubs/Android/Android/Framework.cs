@@ -1,23 +1,6 @@
-// Stand-in for the other android.* framework classes the bindings name: Context and Resources,
-// Uri, PersistableBundle, Location, text, transitions and the sparse arrays.
+// Stand-in for the other android.* framework classes the bindings name: Uri, PersistableBundle, Location, text, transitions and the sparse arrays.
 using System;
 using Android.Runtime;
-
-namespace Android.Content
-{
-	[Register ("android/content/Context")]
-	public abstract class Context : Java.Lang.Object
-	{
-	}
-}
-
-namespace Android.Content.Res
-{
-	[Register ("android/content/res/Resources")]
-	public class Resources : Java.Lang.Object
-	{
-	}
-}
 
 namespace Android.Net
 {

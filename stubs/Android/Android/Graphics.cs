@@ -1,9 +1,58 @@
 // Stand-in for android.graphics: the classes the KTX functions act on, as plain managed objects.
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Android.Graphics
 {
+	/// <summary>An ARGB colour int, as Mono.Android binds android.graphics.Color's static helpers.</summary>
+	public struct Color
+	{
+		readonly int argb;
+
+		public Color (int argb) { this.argb = argb; }
+
+		public byte A => (byte) (argb >> 24);
+		public byte R => (byte) (argb >> 16);
+		public byte G => (byte) (argb >> 8);
+		public byte B => (byte) argb;
+
+		public int ToArgb () => argb;
+
+		public static explicit operator int (Color color) => color.argb;
+
+		public static Color Argb (int alpha, int red, int green, int blue)
+			=> new Color ((alpha & 0xff) << 24 | (red & 0xff) << 16 | (green & 0xff) << 8 | (blue & 0xff));
+
+		static readonly Dictionary<string, int> named = new Dictionary<string, int> {
+			["black"] = unchecked ((int) 0xFF000000), ["darkgray"] = unchecked ((int) 0xFF444444),
+			["gray"] = unchecked ((int) 0xFF888888), ["lightgray"] = unchecked ((int) 0xFFCCCCCC),
+			["white"] = unchecked ((int) 0xFFFFFFFF), ["red"] = unchecked ((int) 0xFFFF0000),
+			["green"] = unchecked ((int) 0xFF00FF00), ["blue"] = unchecked ((int) 0xFF0000FF),
+			["yellow"] = unchecked ((int) 0xFFFFFF00), ["cyan"] = unchecked ((int) 0xFF00FFFF),
+			["magenta"] = unchecked ((int) 0xFFFF00FF), ["aqua"] = unchecked ((int) 0xFF00FFFF),
+			["fuchsia"] = unchecked ((int) 0xFFFF00FF), ["darkgrey"] = unchecked ((int) 0xFF444444),
+			["grey"] = unchecked ((int) 0xFF888888), ["lightgrey"] = unchecked ((int) 0xFFCCCCCC),
+			["lime"] = unchecked ((int) 0xFF00FF00), ["maroon"] = unchecked ((int) 0xFF800000),
+			["navy"] = unchecked ((int) 0xFF000080), ["olive"] = unchecked ((int) 0xFF808000),
+			["purple"] = unchecked ((int) 0xFF800080), ["silver"] = unchecked ((int) 0xFFC0C0C0),
+			["teal"] = unchecked ((int) 0xFF008080),
+		};
+
+		/// <summary>Parses "#RRGGBB", "#AARRGGBB" or a colour name; anything else is an IllegalArgumentException.</summary>
+		public static Color ParseColor (string colorString)
+		{
+			if (colorString != null && colorString.Length > 0 && colorString [0] == '#') {
+				var hex = colorString.Substring (1);
+				if ((hex.Length == 6 || hex.Length == 8) && long.TryParse (hex, System.Globalization.NumberStyles.AllowHexSpecifier, null, out long value))
+					return new Color (unchecked ((int) (hex.Length == 6 ? value | 0xFF000000 : value)));
+			} else if (colorString != null && named.TryGetValue (colorString.ToLowerInvariant (), out int color)) {
+				return new Color (color);
+			}
+			throw new Java.Lang.IllegalArgumentException ("Unknown color");
+		}
+	}
+
 	[Register ("android/graphics/Color")]
 	public sealed class ColorObject : Java.Lang.Object
 	{
@@ -46,6 +95,20 @@ namespace Android.Graphics
 	[Register ("android/graphics/RectF")]
 	public class RectF : Java.Lang.Object
 	{
+		public RectF () { }
+
+		public RectF (float left, float top, float right, float bottom)
+		{
+			Left = left;
+			Top = top;
+			Right = right;
+			Bottom = bottom;
+		}
+
+		public float Left { get; set; }
+		public float Top { get; set; }
+		public float Right { get; set; }
+		public float Bottom { get; set; }
 	}
 
 	[Register ("android/graphics/Region")]
@@ -97,6 +160,9 @@ namespace Android.Graphics.Drawables
 	[Register ("android/graphics/drawable/ColorDrawable")]
 	public class ColorDrawable : Drawable
 	{
+		public ColorDrawable (int color) { Color = new Android.Graphics.Color (color); }
+
+		public Android.Graphics.Color Color { get; set; }
 	}
 
 	[Register ("android/graphics/drawable/Icon")]

@@ -361,7 +361,9 @@ namespace Java.Interop
 		static object Call (Type impl, object self, string name, object [] values, string className, string id)
 		{
 			var flags = BindingFlags.Public | (self == null ? BindingFlags.Static : BindingFlags.Instance);
-			var m = Pick (impl.GetMethods (flags).Where (x => x.Name == name), values)
+			// A Java method "getTitle" is implemented by the managed method "GetTitle".
+			var managed = char.ToUpperInvariant (name [0]) + name.Substring (1);
+			var m = Pick (impl.GetMethods (flags).Where (x => x.Name == managed), values)
 				?? throw new global::Java.Lang.NoSuchMethodError ((className ?? impl.Name).Replace ('/', '.') + "." + id);
 			return Unwrap (() => m.Invoke (self, Coerce (m.GetParameters (), values)));
 		}
