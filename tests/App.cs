@@ -19,5 +19,7 @@ namespace Tests
 
 		public static ContextImpl Context () =>
 			new ContextImpl (new Resources (Path.Combine (Root, "002_norvoLix", "Resources"), typeof (norvoLix.Resource)));
+
+		public static ActivityThread Thread () => new ActivityThread (Context ());
 	}
 }

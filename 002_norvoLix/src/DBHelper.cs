@@ -57,7 +57,7 @@ namespace norvoLix{
                 }
                 else
                 {
-                    streamDB = context.Resources.OpenRawResource(Resource.Raw.norvoLix);
+                    streamDB = context.Resources.OpenRawResource(Resource.Raw.db);
                     streamWriter = new FileStream(dbPath, FileMode.OpenOrCreate, FileAccess.ReadWrite);
                     if (streamDB != null && streamWriter != null && CopySQLiteDB(streamDB, streamWriter))
                     {
@@ -128,7 +128,7 @@ namespace norvoLix{
                 string dbPath = GetSQLiteDBPath();
                 Stream res = null;
                 FileStream fs = null;
-                res = context.Resources.OpenRawResource(Resource.Raw.norvoLix);
+                res = context.Resources.OpenRawResource(Resource.Raw.db);
                 fs = new FileStream(dbPath, FileMode.OpenOrCreate, FileAccess.Write);
                 if (res != null && fs != null)
                     CopySQLiteDB(res, fs);

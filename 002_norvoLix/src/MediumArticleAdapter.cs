@@ -72,7 +72,7 @@ namespace norvoLix
             this.activity = activity;
             this.list = list;
             glide = Glide.With(activity);
-            AdLoader.Builder builder = new AdLoader.Builder(activity, activity.GetString(Resource.String.nativeAdsUnitID));
+            AdLoader.Builder builder = new AdLoader.Builder(activity, activity.GetString(Resource.String.native_ad));
 
             UnifiedNativeAdLoadedListener unifiedNativeAd = new UnifiedNativeAdLoadedListener();
             // Ads arrive asynchronously and are only collected here. AddItems places them into
@@ -93,7 +93,7 @@ namespace norvoLix
             // Debug builds register the test device so that device receives test ads.
             if (IsDebug.IsDebugRelease)
             {
-                requestBuilder.AddTestDevice(activity.GetString(Resource.String.testDeviceID));
+                requestBuilder.AddTestDevice(activity.GetString(Resource.String.ads_test_device_id));
             }
 
             adLoader = builder.Build();
@@ -120,14 +120,14 @@ namespace norvoLix
             View view;
             if (viewType == VIEW_TYPE_ITEM)
             {
-                view = LayoutInflater.From(parent.Context).Inflate(Resource.Layout.MediumArticle, parent, false);
+                view = LayoutInflater.From(parent.Context).Inflate(Resource.Layout.MediumArticleCard, parent, false);
                 return new MediumArticleVH(view);
             }else if (viewType == UNIFIED_NATIVE_AD_VIEW_TYPE)
             {
-                view = LayoutInflater.From(parent.Context).Inflate(Resource.Layout.UnifiedNativeAd, parent, false);
+                view = LayoutInflater.From(parent.Context).Inflate(Resource.Layout.MediumNativeAd, parent, false);
                 return new MediumNativeVH(view);
             }
-            view = LayoutInflater.From(parent.Context).Inflate(Resource.Layout.LoadingRow, parent, false);
+            view = LayoutInflater.From(parent.Context).Inflate(Resource.Layout.Loading, parent, false);
             return new LoadingVH(view);
         }
         /* Binds data to view elements.*/

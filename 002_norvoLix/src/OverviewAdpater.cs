@@ -46,7 +46,7 @@ namespace norvoLix
 
         public int GetHeaderLayout(int headerPosition)
         {
-            return Resource.Layout.OverviewHeading;
+            return Resource.Layout.OverViewRowHeading;
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace norvoLix
             View view;
             if (viewType == VIEW_TYPE_HEADING)
             {
-                view = LayoutInflater.FromContext(parent.Context).Inflate(Resource.Layout.OverviewHeading, parent, false);
+                view = LayoutInflater.FromContext(parent.Context).Inflate(Resource.Layout.OverViewRowHeading, parent, false);
                 TextView category = view.FindViewById<TextView>(Resource.Id.heading);
                 OverViewHeadingVH headingVH = new OverViewHeadingVH(view)
                 {
@@ -98,7 +98,7 @@ namespace norvoLix
                 };
                 return headingVH;
             }
-            view = LayoutInflater.FromContext(parent.Context).Inflate(Resource.Layout.OverviewArticle, parent, false);
+            view = LayoutInflater.FromContext(parent.Context).Inflate(Resource.Layout.OverViewRow, parent, false);
             TextView title = view.FindViewById<TextView>(Resource.Id.post_title);
             ImageView mthumb = view.FindViewById<ImageView>(Resource.Id.thumbnail);
             CardView post_card = view.FindViewById<CardView>(Resource.Id.post_card);

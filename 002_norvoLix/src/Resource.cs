@@ -1138,6 +1138,34 @@ namespace norvoLix {
 			
 			public const int wrap_content = 2131362143;
 			
+			public const int MedPostPost = 2131362144;
+			
+			public const int MedPostTitle = 2131362145;
+			
+			public const int MedPostDescription = 2131362146;
+			
+			public const int MedPostDetails = 2131362147;
+			
+			public const int MedPostThumb = 2131362148;
+			
+			public const int SmallArticleRoot = 2131362149;
+			
+			public const int SmallPostCard = 2131362150;
+			
+			public const int SmallPostThumb = 2131362151;
+			
+			public const int SmallPostTitleTxt = 2131362152;
+			
+			public const int post_card = 2131362153;
+			
+			public const int post_title = 2131362154;
+			
+			public const int thumbnail = 2131362155;
+			
+			public const int heading = 2131362156;
+			
+			public const int online_article_date = 2131362157;
+			
 			/// <summary>
 			/// Runs once, on the first access to Id that triggers type initialisation. It lets the
 			/// runtime align resource id fields with the values the application package was built

@@ -463,6 +463,8 @@ namespace norvoLix
 			
 			public const int v7_preference_on = 2131820633;
 			
+			public const int api_base_url = 2131820634;
+			
 			static String()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

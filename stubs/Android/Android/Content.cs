@@ -22,6 +22,10 @@ namespace Android.Content
 		public string GetString (int resId) => Resources.GetString (resId);
 
 		public Drawable GetDrawable (int id) => Resources.GetDrawable (id);
+
+		/// <summary>The app's databases folder holds the files SQLiteOpenHelper opens.</summary>
+		public string GetDatabasePath (string name) =>
+			System.IO.Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.Personal), "databases", name);
 	}
 
 	[Register ("android/content/ContextWrapper")]

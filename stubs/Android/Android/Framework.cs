@@ -7,6 +7,19 @@ namespace Android.Net
 	[Register ("android/net/Uri")]
 	public abstract class Uri : Java.Lang.Object
 	{
+		public static Uri Parse (string uriString) => new StringUri (uriString);
+
+		public abstract string Scheme { get; }
+		public abstract string Path { get; }
+
+		sealed class StringUri : Uri
+		{
+			readonly string text;
+			public StringUri (string text) { this.text = text; }
+			public override string Scheme => text.IndexOf (':') is int i && i > 0 ? text.Substring (0, i) : null;
+			public override string Path => System.Uri.TryCreate (text, UriKind.Absolute, out var u) ? System.Uri.UnescapeDataString (u.AbsolutePath) : text;
+			public override string ToString () => text;
+		}
 	}
 }
 
@@ -62,6 +75,20 @@ namespace Android.Transitions
 
 namespace Android.Util
 {
+	[Register ("android/util/Log")]
+	public static class Log
+	{
+		public static int Warn (string tag, string msg) => Write ("W", tag, msg);
+		public static int Error (string tag, string msg) => Write ("E", tag, msg);
+		public static int Debug (string tag, string msg) => Write ("D", tag, msg);
+
+		static int Write (string level, string tag, string msg)
+		{
+			Console.Error.WriteLine (level + "/" + tag + ": " + msg);
+			return 0;
+		}
+	}
+
 	[Register ("android/util/SparseIntArray")]
 	public class SparseIntArray : Java.Lang.Object
 	{
@@ -78,18 +105,3 @@ namespace Android.Util
 	}
 }
 
-namespace Android.Views
-{
-	[Register ("android/view/View")]
-	public class View : Java.Lang.Object
-	{
-	}
-}
-
-namespace Android.Widget
-{
-	[Register ("android/widget/TextView")]
-	public class TextView : Android.Views.View
-	{
-	}
-}

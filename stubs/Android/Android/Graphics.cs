@@ -90,6 +90,22 @@ namespace Android.Graphics
 	[Register ("android/graphics/Rect")]
 	public sealed class Rect : Java.Lang.Object
 	{
+		public Rect () { }
+
+		public Rect (int left, int top, int right, int bottom) => Set (left, top, right, bottom);
+
+		public int Left { get; set; }
+		public int Top { get; set; }
+		public int Right { get; set; }
+		public int Bottom { get; set; }
+
+		public void Set (int left, int top, int right, int bottom)
+		{
+			Left = left;
+			Top = top;
+			Right = right;
+			Bottom = bottom;
+		}
 	}
 
 	[Register ("android/graphics/RectF")]
@@ -133,6 +149,8 @@ namespace Android.Graphics
 	[Register ("android/graphics/Canvas")]
 	public class Canvas : Java.Lang.Object
 	{
+		/// <summary>The views drawn on this canvas, in order.</summary>
+		public List<Android.Views.View> Drawn { get; } = new List<Android.Views.View> ();
 	}
 
 	[Register ("android/graphics/ImageDecoder")]
