@@ -21,5 +21,11 @@ namespace Tests
 			new ContextImpl (new Resources (Path.Combine (Root, "002_norvoLix", "Resources"), typeof (norvoLix.Resource)));
 
 		public static ActivityThread Thread () => new ActivityThread (Context ());
+
+		static readonly Lazy<ArticlesServer.Server> server = new Lazy<ArticlesServer.Server> (() =>
+			new ArticlesServer.Server (Context ().GetString (norvoLix.Resource.String.api_base_url), ArticlesServer.Server.DefaultDataDirectory));
+
+		/// <summary>The articles server stand-in at the app's base address, started once for the test run.</summary>
+		public static void StartServer () => _ = server.Value;
 	}
 }
