@@ -63,6 +63,7 @@ namespace Tests
 		}
 	}
 
+	[Collection ("Saved articles")]
 	public class DBHelperTests : IDisposable
 	{
 		static readonly string copy = Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.MyDocuments), "norvoLix.db");

@@ -32,6 +32,7 @@ namespace AndroidX.RecyclerView.Widget
 	[Register ("androidx/recyclerview/widget/RecyclerView")]
 	public class RecyclerView : ViewGroup
 	{
+		public const int NoPosition = -1;
 		Adapter adapter;
 		LayoutManager layout;
 		readonly List<ItemDecoration> decorations = new List<ItemDecoration> ();

@@ -29,6 +29,8 @@ namespace Android.Views
 
 		public void SetOnClickListener (IOnClickListener l) => click = l;
 
+		public bool HasOnClickListeners => click != null;
+
 		public bool PerformClick ()
 		{
 			if (click == null)
@@ -146,17 +148,19 @@ namespace Android.Views
 		static Type ViewType (string tag)
 		{
 			lock (viewTypes) {
-				if (viewTypes.Count == 0)
+				var names = tag.Contains ('.')
+					? new [] { tag.Replace ('.', '/') }
+					: new [] { "android/widget/" + tag, "android/view/" + tag, "android/webkit/" + tag };
+				// Assemblies load as the app first uses them, so a miss scans the loaded ones again.
+				for (int scan = 0; scan < 2; scan++) {
+					foreach (var n in names)
+						if (viewTypes.TryGetValue (n, out var type))
+							return type;
 					foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic))
 						foreach (var t in asm.GetTypes ().Where (t => typeof (View).IsAssignableFrom (t)))
 							if (t.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r)
 								viewTypes [r.Name] = t;
-				var names = tag.Contains ('.')
-					? new [] { tag.Replace ('.', '/') }
-					: new [] { "android/widget/" + tag, "android/view/" + tag, "android/webkit/" + tag };
-				foreach (var n in names)
-					if (viewTypes.TryGetValue (n, out var type))
-						return type;
+				}
 				throw new Java.Lang.RuntimeException ("Binary XML file: Error inflating class " + tag);
 			}
 		}
