@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Android.App;
 using Android.Graphics;
 using Android.Views;
@@ -33,10 +34,10 @@ namespace Tests
 			thread.Current.FindViewById<LinearLayout> (Resource.Id.main_bottomBar).GetChildAt (item).PerformClick ());
 
 		[Fact]
-		public void FeedShowsTheFirstPageAndAppendsTheNextOnScroll ()
+		public async Task FeedShowsTheFirstPageAndAppendsTheNextOnScroll ()
 		{
-			var first = api.GetArticlesBySection ().Result.data;
-			var second = api.GetArticlesBySection (page: 2).Result.data;
+			var first = (await api.GetArticlesBySection ()).data;
+			var second = (await api.GetArticlesBySection (page: 2)).data;
 
 			Assert.Equal (first.Take (5).Select (a => a.title), Texts (Resource.Id.MedPostTitle).Take (5));
 			Assert.Equal (first.Count + 1, List.GetAdapter ().ItemCount);
@@ -54,17 +55,17 @@ namespace Tests
 			int all = List.GetAdapter ().ItemCount;
 			ScrollTo (all - 1);
 			Assert.Equal (all, List.GetAdapter ().ItemCount);
-			Assert.Equal (api.GetArticlesBySection (page: 3).Result.data.Last ().title, Texts (Resource.Id.MedPostTitle).Last ());
+			Assert.Equal ((await api.GetArticlesBySection (page: 3)).data.Last ().title, Texts (Resource.Id.MedPostTitle).Last ());
 		}
 
 		[Fact]
-		public void PopularListsTheMostViewed ()
+		public async Task PopularListsTheMostViewed ()
 		{
 			Select (1);
 
-			var views = api.GetMostViewedBySection ().Result.data.Select (a => a.views).ToList ();
+			var views = (await api.GetMostViewedBySection ()).data.Select (a => a.views).ToList ();
 			Assert.Equal (views.OrderByDescending (v => v), views);
-			Assert.Equal (api.GetMostViewedBySection ().Result.data.Take (6).Select (a => a.title), Texts (Resource.Id.SmallPostTitleTxt));
+			Assert.Equal ((await api.GetMostViewedBySection ()).data.Take (6).Select (a => a.title), Texts (Resource.Id.SmallPostTitleTxt));
 		}
 
 		[Fact]
