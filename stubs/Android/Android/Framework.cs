@@ -1,5 +1,6 @@
 // Stand-in for the other android.* framework classes the bindings name: Uri, PersistableBundle, Location, text, transitions and the sparse arrays.
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Android.Net
@@ -89,18 +90,50 @@ namespace Android.Util
 		}
 	}
 
+	/// <summary>The map of the sparse arrays: values under int keys kept in ascending key order.</summary>
+	public abstract class SparseArrayOf<T> : Java.Lang.Object
+	{
+		readonly List<int> keys = new List<int> ();
+		readonly List<T> values = new List<T> ();
+
+		public int Size () => keys.Count;
+		public int KeyAt (int index) => keys [index];
+		public T ValueAt (int index) => values [index];
+		/// <summary>The index of a key, or a negative number when it is absent.</summary>
+		public int IndexOfKey (int key) => keys.BinarySearch (key);
+		public int IndexOfValue (T value) => values.IndexOf (value);
+		public T Get (int key, T valueIfKeyNotFound) => IndexOfKey (key) is int i && i >= 0 ? values [i] : valueIfKeyNotFound;
+
+		public void Put (int key, T value)
+		{
+			int i = IndexOfKey (key);
+			if (i >= 0) {
+				values [i] = value;
+			} else {
+				keys.Insert (~i, key);
+				values.Insert (~i, value);
+			}
+		}
+
+		public void RemoveAt (int index)
+		{
+			keys.RemoveAt (index);
+			values.RemoveAt (index);
+		}
+	}
+
 	[Register ("android/util/SparseIntArray")]
-	public class SparseIntArray : Java.Lang.Object
+	public class SparseIntArray : SparseArrayOf<int>
 	{
 	}
 
 	[Register ("android/util/SparseLongArray")]
-	public class SparseLongArray : Java.Lang.Object
+	public class SparseLongArray : SparseArrayOf<long>
 	{
 	}
 
 	[Register ("android/util/SparseBooleanArray")]
-	public class SparseBooleanArray : Java.Lang.Object
+	public class SparseBooleanArray : SparseArrayOf<bool>
 	{
 	}
 }

@@ -360,7 +360,7 @@ namespace Java.Interop
 
 		static object Call (Type impl, object self, string name, object [] values, string className, string id)
 		{
-			var flags = BindingFlags.Public | (self == null ? BindingFlags.Static : BindingFlags.Instance);
+			var flags = BindingFlags.Public | (self == null ? BindingFlags.Static | BindingFlags.FlattenHierarchy : BindingFlags.Instance);
 			// A Java method "getTitle" is implemented by the managed method "GetTitle".
 			var managed = char.ToUpperInvariant (name [0]) + name.Substring (1);
 			var m = Pick (impl.GetMethods (flags).Where (x => x.Name == managed), values)

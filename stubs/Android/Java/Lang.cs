@@ -74,6 +74,30 @@ namespace Java.Lang
 		public override string ToString () => value;
 	}
 
+	[Register ("java/lang/Integer")]
+	public sealed class Integer : Object
+	{
+		readonly int value;
+		public Integer (int value) { this.value = value; }
+		public int IntValue () => value;
+	}
+
+	[Register ("java/lang/Long")]
+	public sealed class Long : Object
+	{
+		readonly long value;
+		public Long (long value) { this.value = value; }
+		public long LongValue () => value;
+	}
+
+	[Register ("java/lang/Boolean")]
+	public sealed class Boolean : Object
+	{
+		readonly bool value;
+		public Boolean (bool value) { this.value = value; }
+		public bool BooleanValue () => value;
+	}
+
 	public class Throwable : System.Exception
 	{
 		public Throwable () { }
