@@ -214,13 +214,50 @@ namespace Android.Text
 
 namespace Android.Transitions
 {
+	/// <summary>A transition and its listeners; Start, End, Cancel, Pause and Resume stand for the host running it.</summary>
 	[Register ("android/transition/Transition")]
 	public abstract class Transition : Java.Lang.Object
 	{
+		readonly List<ITransitionListener> listeners = new List<ITransitionListener> ();
+
+		public Transition AddListener (ITransitionListener listener)
+		{
+			listeners.Add (listener);
+			return this;
+		}
+
+		public Transition RemoveListener (ITransitionListener listener)
+		{
+			listeners.Remove (listener);
+			return this;
+		}
+
+		void Report (Action<ITransitionListener> report)
+		{
+			foreach (var l in listeners.ToList ())
+				report (l);
+		}
+
+		public void Start () => Report (l => l.OnTransitionStart (this));
+		public void End () => Report (l => l.OnTransitionEnd (this));
+		public void Cancel () => Report (l => l.OnTransitionCancel (this));
+		public void Pause () => Report (l => l.OnTransitionPause (this));
+		public void Resume () => Report (l => l.OnTransitionResume (this));
+
 		[Register ("android/transition/Transition$TransitionListener")]
 		public interface ITransitionListener : Java.Interop.IJavaPeerable
 		{
+			void OnTransitionStart (Transition transition);
+			void OnTransitionEnd (Transition transition);
+			void OnTransitionCancel (Transition transition);
+			void OnTransitionPause (Transition transition);
+			void OnTransitionResume (Transition transition);
 		}
+	}
+
+	[Register ("android/transition/Fade")]
+	public class Fade : Transition
+	{
 	}
 }
 
