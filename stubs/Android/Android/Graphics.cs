@@ -1,8 +1,10 @@
-// Stand-in for android.graphics: the classes the KTX functions act on, as plain managed objects.
+// Stand-in for android.graphics: the classes the KTX functions act on; pixels, matrices, regions,
+// clips and image decoding are done by SkiaSharp (Skia, the library Android draws with).
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Runtime;
+using SkiaSharp;
 
 namespace Android.Graphics
 {
@@ -214,24 +216,83 @@ namespace Android.Graphics
 		}
 	}
 
+	/// <summary>A 3x3 transform (scale-x, skew-x, trans-x, skew-y, scale-y, trans-y, persp-0..2) over SkiaSharp's SKMatrix.</summary>
 	[Register ("android/graphics/Matrix")]
 	public class Matrix : Java.Lang.Object
 	{
+		internal SKMatrix M = SKMatrix.Identity;
+
+		public Matrix () { }
+
+		public Matrix (Matrix src) { M = src?.M ?? SKMatrix.Identity; }
+
+		internal Matrix (SKMatrix m) { M = m; }
+
+		public void GetValues (float [] values) => Array.Copy (M.Values, values, 9);
+
+		public void SetValues (float [] values) => M = new SKMatrix (values);
+
+		public void SetTranslate (float dx, float dy) => M = SKMatrix.CreateTranslation (dx, dy);
+
+		public void SetScale (float sx, float sy) => M = SKMatrix.CreateScale (sx, sy);
+
+		/// <summary>A rotation about (px, py); sines and cosines that are almost zero are taken as zero.</summary>
+		public void SetRotate (float degrees, float px, float py)
+		{
+			double rad = degrees * Math.PI / 180;
+			float sin = Snap (Math.Sin (rad)), cos = Snap (Math.Cos (rad));
+			M = new SKMatrix (cos, -sin, sin * py + px - cos * px, sin, cos, -sin * px + py - cos * py, 0, 0, 1);
+		}
+
+		static float Snap (double v) => Math.Abs (v) < 1.0 / (1 << 12) ? 0f : (float) v;
+
+		/// <summary>This matrix becomes this times other: other applies first.</summary>
+		public bool PreConcat (Matrix other)
+		{
+			M = SKMatrix.Concat (M, other.M);
+			return true;
+		}
+
+		public override bool Equals (object obj) => obj is Matrix m && M.Values.AsSpan ().SequenceEqual (m.M.Values);
+
+		public override int GetHashCode () => M.ScaleX.GetHashCode ();
 	}
 
+	/// <summary>A path of lines over SkiaSharp's SKPath.</summary>
 	[Register ("android/graphics/Path")]
 	public class Path : Java.Lang.Object
 	{
+		internal readonly SKPath P = new SKPath ();
+
+		public void MoveTo (float x, float y) => P.MoveTo (x, y);
+		public void LineTo (float x, float y) => P.LineTo (x, y);
+		public void Close () => P.Close ();
 	}
 
 	[Register ("android/graphics/Point")]
 	public class Point : Java.Lang.Object
 	{
+		public Point (int x, int y)
+		{
+			X = x;
+			Y = y;
+		}
+
+		public int X { get; set; }
+		public int Y { get; set; }
 	}
 
 	[Register ("android/graphics/PointF")]
 	public class PointF : Java.Lang.Object
 	{
+		public PointF (float x, float y)
+		{
+			X = x;
+			Y = y;
+		}
+
+		public float X { get; set; }
+		public float Y { get; set; }
 	}
 
 	[Register ("android/graphics/Rect")]
@@ -274,52 +335,287 @@ namespace Android.Graphics
 		public float Bottom { get; set; }
 	}
 
+	/// <summary>An area made of rectangles, over SkiaSharp's SKRegion.</summary>
 	[Register ("android/graphics/Region")]
 	public class Region : Java.Lang.Object
 	{
-	}
+		internal readonly SKRegion R = new SKRegion ();
 
-	[Register ("android/graphics/Shader")]
-	public class Shader : Java.Lang.Object
-	{
-	}
+		public Region () { }
 
-	[Register ("android/graphics/Bitmap")]
-	public sealed class Bitmap : Java.Lang.Object
-	{
-		[Register ("android/graphics/Bitmap$Config")]
-		public sealed class Config : Java.Lang.Object
+		public Region (Rect r) => R.SetRect (SK (r));
+
+		public Region (int left, int top, int right, int bottom) => R.SetRect (new SKRectI (left, top, right, bottom));
+
+		public Region (Region region) => R.SetRegion (region.R);
+
+		public bool IsEmpty => R.IsEmpty;
+
+		public Rect Bounds => new Rect (R.Bounds.Left, R.Bounds.Top, R.Bounds.Right, R.Bounds.Bottom);
+
+		public bool Contains (int x, int y) => R.Contains (x, y);
+
+		internal static SKRectI SK (Rect r) => new SKRectI (r.Left, r.Top, r.Right, r.Bottom);
+
+		internal void Op (Rect r, SKRegionOperation op) => R.Op (SK (r), op);
+
+		internal void Op (Region region, SKRegionOperation op) => R.Op (region.R, op);
+
+		/// <summary>The rectangles of the region, top band first, left to right within a band.</summary>
+		internal List<Rect> Rects ()
 		{
+			var list = new List<Rect> ();
+			using var it = R.CreateRectIterator ();
+			while (it.Next (out var r))
+				list.Add (new Rect (r.Left, r.Top, r.Right, r.Bottom));
+			return list;
 		}
 	}
 
+	/// <summary>A shader's local matrix.</summary>
+	[Register ("android/graphics/Shader")]
+	public class Shader : Java.Lang.Object
+	{
+		SKMatrix local = SKMatrix.Identity;
+
+		/// <summary>Copies the local matrix out; true when it is not the identity.</summary>
+		public bool GetLocalMatrix (Matrix localM)
+		{
+			localM.M = local;
+			return !local.IsIdentity;
+		}
+
+		public void SetLocalMatrix (Matrix localM) => local = localM?.M ?? SKMatrix.Identity;
+	}
+
+	/// <summary>Pixels in memory over SkiaSharp's SKBitmap; colours are unpremultiplied ARGB ints.</summary>
+	[Register ("android/graphics/Bitmap")]
+	public sealed class Bitmap : Java.Lang.Object
+	{
+		internal readonly SKBitmap B;
+		readonly Config config;
+
+		Bitmap (SKBitmap bitmap, Config config, ColorSpace colorSpace)
+		{
+			B = bitmap;
+			this.config = config;
+			ColorSpace = colorSpace;
+		}
+
+		public int Width => B.Width;
+		public int Height => B.Height;
+		public bool HasAlpha => B.AlphaType != SKAlphaType.Opaque;
+		public ColorSpace ColorSpace { get; }
+		public Config GetConfig () => config;
+
+		public static Bitmap CreateBitmap (int width, int height, Config config) => CreateBitmap (width, height, config, true, ColorSpace.Get (0));
+
+		/// <summary>A new bitmap, transparent, or opaque black when hasAlpha is false.</summary>
+		public static Bitmap CreateBitmap (int width, int height, Config config, bool hasAlpha, ColorSpace colorSpace)
+		{
+			if (width <= 0 || height <= 0)
+				throw new Java.Lang.IllegalArgumentException ("width and height must be > 0");
+			var info = new SKImageInfo (width, height, config.Type, hasAlpha && config.Type != SKColorType.Rgb565 ? SKAlphaType.Premul : SKAlphaType.Opaque);
+			var bitmap = new SKBitmap (info);
+			bitmap.Erase (hasAlpha ? SKColors.Transparent : SKColors.Black);
+			return new Bitmap (bitmap, config, colorSpace);
+		}
+
+		internal static Bitmap Of (SKBitmap bitmap) => new Bitmap (bitmap, Config.Argb8888, ColorSpace.Get (0));
+
+		public static Bitmap CreateScaledBitmap (Bitmap src, int dstWidth, int dstHeight, bool filter)
+		{
+			var info = new SKImageInfo (dstWidth, dstHeight, src.B.ColorType, src.B.AlphaType);
+			return new Bitmap (src.B.Resize (info, new SKSamplingOptions (filter ? SKFilterMode.Linear : SKFilterMode.Nearest)), src.config, src.ColorSpace);
+		}
+
+		public int GetPixel (int x, int y) => (int) (uint) B.GetPixel (x, y);
+
+		public void SetPixel (int x, int y, int color) => B.SetPixel (x, y, new SKColor ((uint) color));
+
+		[Register ("android/graphics/Bitmap$Config")]
+		public sealed class Config : Java.Lang.Object
+		{
+			public static readonly Config Argb8888 = new Config (SKImageInfo.PlatformColorType), Rgb565 = new Config (SKColorType.Rgb565);
+
+			Config (SKColorType type) { Type = type; }
+
+			internal SKColorType Type { get; }
+		}
+	}
+
+	/// <summary>Drawing onto a bitmap through SkiaSharp's SKCanvas: a matrix and a clip that Save and RestoreToCount keep.</summary>
 	[Register ("android/graphics/Canvas")]
 	public class Canvas : Java.Lang.Object
 	{
+		SKCanvas canvas;
+
+		/// <summary>A canvas with no bitmap: nothing is drawn and its clip is empty.</summary>
+		public Canvas () { }
+
+		public Canvas (Bitmap bitmap) { canvas = new SKCanvas (bitmap.B); }
+
+		SKCanvas C => canvas ??= new SKNoDrawCanvas (0, 0);
+
 		/// <summary>The views drawn on this canvas, in order.</summary>
 		public List<Android.Views.View> Drawn { get; } = new List<Android.Views.View> ();
+
+		public int SaveCount => C.SaveCount;
+		/// <summary>Saves the matrix and clip; the result is the count to restore to.</summary>
+		public int Save () => C.Save ();
+		public void RestoreToCount (int saveCount) => C.RestoreToCount (saveCount);
+
+		public Matrix Matrix => new Matrix (C.TotalMatrix);
+
+		/// <summary>The clip's bounds in the canvas's current coordinates, rounded out.</summary>
+		public Rect ClipBounds {
+			get {
+				var device = C.DeviceClipBounds;
+				if (!C.TotalMatrix.TryInvert (out var inverse))
+					return new Rect ();
+				var r = inverse.MapRect (new SKRect (device.Left, device.Top, device.Right, device.Bottom));
+				return new Rect ((int) Math.Floor (r.Left), (int) Math.Floor (r.Top), (int) Math.Ceiling (r.Right), (int) Math.Ceiling (r.Bottom));
+			}
+		}
+
+		public void Translate (float dx, float dy) => C.Translate (dx, dy);
+		public void Scale (float sx, float sy, float px, float py) => C.Scale (sx, sy, px, py);
+		public void Rotate (float degrees, float px, float py)
+		{
+			var m = new Matrix ();
+			m.SetRotate (degrees, px, py);
+			Concat (m);
+		}
+		public void Skew (float sx, float sy) => C.Skew (sx, sy);
+		public void Concat (Matrix matrix) => C.Concat (in matrix.M);
+
+		public bool ClipRect (Rect rect) => ClipRect ((float) rect.Left, rect.Top, rect.Right, rect.Bottom);
+		public bool ClipRect (RectF rect) => ClipRect (rect.Left, rect.Top, rect.Right, rect.Bottom);
+		public bool ClipRect (int left, int top, int right, int bottom) => ClipRect ((float) left, top, right, bottom);
+
+		public bool ClipRect (float left, float top, float right, float bottom)
+		{
+			C.ClipRect (new SKRect (left, top, right, bottom));
+			return !C.IsClipEmpty;
+		}
+
+		public bool ClipPath (Path path)
+		{
+			C.ClipPath (path.P);
+			return !C.IsClipEmpty;
+		}
+
+		/// <summary>Paints the colour over the clip (source over).</summary>
+		public void DrawColor (int color) => C.DrawColor (new SKColor ((uint) color));
+
+		internal void FillRect (Rect bounds, int color)
+		{
+			using var paint = new SKPaint { Color = new SKColor ((uint) color) };
+			C.DrawRect (new SKRect (bounds.Left, bounds.Top, bounds.Right, bounds.Bottom), paint);
+		}
+
+		internal void DrawBitmap (Bitmap bitmap, Rect dst)
+		{
+			using var image = SKImage.FromBitmap (bitmap.B);
+			C.DrawImage (image, new SKRect (dst.Left, dst.Top, dst.Right, dst.Bottom), new SKSamplingOptions (SKFilterMode.Linear));
+		}
 	}
 
+	/// <summary>Decodes encoded images (PNG, JPEG, GIF, WebP, BMP) with SkiaSharp's SKCodec.</summary>
 	[Register ("android/graphics/ImageDecoder")]
 	public sealed class ImageDecoder : Java.Lang.Object
 	{
-		[Register ("android/graphics/ImageDecoder$Source")]
-		public abstract class Source : Java.Lang.Object
+		ImageDecoder () { }
+
+		int targetWidth, targetHeight;
+
+		public void SetTargetSize (int width, int height)
 		{
+			targetWidth = width;
+			targetHeight = height;
+		}
+
+		public static Source CreateSource (byte [] data) => new Source (() => data);
+
+		public static Source CreateSource (Java.IO.File file) => new Source (() => System.IO.File.ReadAllBytes (file.Path));
+
+		/// <summary>Reads the header, lets the listener see it and set the target size, then decodes and scales.</summary>
+		internal static Bitmap DecodeBitmap (Source source, Action<ImageDecoder, ImageInfo, Source> onHeaderDecoded)
+		{
+			using var codec = SKCodec.Create (new SKMemoryStream (source.Read ()))
+				?? throw new DecodeException ("Failed to create image decoder with message 'unimplemented'Input contained an error.");
+			var info = new ImageInfo (codec.Info.Width, codec.Info.Height, "image/" + codec.EncodedFormat.ToString ().ToLowerInvariant ());
+			var decoder = new ImageDecoder { targetWidth = info.Width, targetHeight = info.Height };
+			onHeaderDecoded?.Invoke (decoder, info, source);
+			var decoded = SKBitmap.Decode (codec, codec.Info.WithColorType (SKImageInfo.PlatformColorType).WithAlphaType (SKAlphaType.Premul));
+			if (decoded.Width != decoder.targetWidth || decoded.Height != decoder.targetHeight)
+				decoded = decoded.Resize (new SKImageInfo (decoder.targetWidth, decoder.targetHeight, decoded.ColorType, decoded.AlphaType), new SKSamplingOptions (SKFilterMode.Linear));
+			return Bitmap.Of (decoded);
+		}
+
+		[Register ("android/graphics/ImageDecoder$Source")]
+		public class Source : Java.Lang.Object
+		{
+			internal Source (Func<byte []> read) { Read = read; }
+
+			internal Func<byte []> Read { get; }
+		}
+
+		[Register ("android/graphics/ImageDecoder$ImageInfo")]
+		public sealed class ImageInfo : Java.Lang.Object
+		{
+			internal ImageInfo (int width, int height, string mimeType)
+			{
+				Width = width;
+				Height = height;
+				MimeType = mimeType;
+			}
+
+			public int Width { get; }
+			public int Height { get; }
+			public string MimeType { get; }
+		}
+
+		[Register ("android/graphics/ImageDecoder$DecodeException")]
+		public sealed class DecodeException : Java.IO.IOException
+		{
+			public DecodeException (string message) : base (message) { }
 		}
 	}
 }
 
 namespace Android.Graphics.Drawables
 {
+	using Android.Graphics;
+
+	/// <summary>Something drawable into its bounds.</summary>
 	[Register ("android/graphics/drawable/Drawable")]
 	public abstract class Drawable : Java.Lang.Object
 	{
+		Rect bounds = new Rect ();
+
+		/// <summary>A copy of the bounds.</summary>
+		public Rect Bounds => new Rect (bounds.Left, bounds.Top, bounds.Right, bounds.Bottom);
+
+		public void SetBounds (int left, int top, int right, int bottom) => bounds = new Rect (left, top, right, bottom);
+
+		/// <summary>The drawable's own size, or -1 when it has none.</summary>
+		public virtual int IntrinsicWidth => -1;
+		public virtual int IntrinsicHeight => -1;
+
+		public virtual void Draw (Canvas canvas) { }
 	}
 
 	[Register ("android/graphics/drawable/BitmapDrawable")]
 	public class BitmapDrawable : Drawable
 	{
+		public BitmapDrawable (Android.Content.Res.Resources res, Bitmap bitmap) { Bitmap = bitmap; }
+
+		public Bitmap Bitmap { get; }
+		public override int IntrinsicWidth => Bitmap.Width;
+		public override int IntrinsicHeight => Bitmap.Height;
+
+		public override void Draw (Canvas canvas) => canvas.DrawBitmap (Bitmap, Bounds);
 	}
 
 	[Register ("android/graphics/drawable/ColorDrawable")]
@@ -328,10 +624,42 @@ namespace Android.Graphics.Drawables
 		public ColorDrawable (int color) { Color = new Android.Graphics.Color (color); }
 
 		public Android.Graphics.Color Color { get; set; }
+
+		public override void Draw (Canvas canvas) => canvas.FillRect (Bounds, Color.ToArgb ());
 	}
 
+	/// <summary>An icon of a bitmap, an adaptive bitmap, encoded image data or a content URI.</summary>
 	[Register ("android/graphics/drawable/Icon")]
 	public sealed class Icon : Java.Lang.Object
 	{
+		public const int TypeBitmap = 1, TypeData = 3, TypeUri = 4, TypeAdaptiveBitmap = 5;
+
+		readonly Bitmap bitmap;
+		readonly byte [] data;
+
+		Icon (int type, Bitmap bitmap, byte [] data, Android.Net.Uri uri)
+		{
+			Type = type;
+			this.bitmap = bitmap;
+			this.data = data;
+			Uri = uri;
+		}
+
+		public int Type { get; }
+		public Android.Net.Uri Uri { get; }
+
+		public static Icon CreateWithBitmap (Bitmap bits) => new Icon (TypeBitmap, bits, null, null);
+		public static Icon CreateWithAdaptiveBitmap (Bitmap bits) => new Icon (TypeAdaptiveBitmap, bits, null, null);
+		public static Icon CreateWithContentUri (Android.Net.Uri uri) => new Icon (TypeUri, null, null, uri);
+		public static Icon CreateWithData (byte [] data, int offset, int length) => new Icon (TypeData, null, data.AsSpan (offset, length).ToArray (), null);
+
+		/// <summary>The icon's image as a drawable; data and file: URIs are decoded.</summary>
+		public Drawable LoadDrawable (Android.Content.Context context)
+		{
+			var source = Type == TypeData ? ImageDecoder.CreateSource (data)
+				: Type == TypeUri ? ImageDecoder.CreateSource (new Java.IO.File (Uri.Path))
+				: null;
+			return new BitmapDrawable (context?.Resources, source == null ? bitmap : ImageDecoder.DecodeBitmap (source, null));
+		}
 	}
 }

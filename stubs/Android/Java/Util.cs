@@ -11,6 +11,11 @@ namespace Java.Util
 		Java.Lang.Object Next ();
 	}
 
+	[Register ("java/util/NoSuchElementException")]
+	public class NoSuchElementException : Java.Lang.RuntimeException
+	{
+	}
+
 	[Register ("java/util/Locale")]
 	public sealed class Locale : Java.Lang.Object
 	{
@@ -26,6 +31,12 @@ namespace Java.Util
 
 namespace Java.IO
 {
+	[Register ("java/io/IOException")]
+	public class IOException : Java.Lang.Exception
+	{
+		public IOException (string message) : base (message) { }
+	}
+
 	[Register ("java/io/File")]
 	public sealed class File : Java.Lang.Object
 	{
