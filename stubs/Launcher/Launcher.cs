@@ -46,10 +46,11 @@ namespace Launcher
 					continue;
 				int n = words.Length > 1 && int.TryParse (words [1], out var v) ? v : -1;
 				var screen = thread.Current.ContentView;
-				var list = Views (screen).OfType<RecyclerView> ().FirstOrDefault ();
+				var list = screen.Descendants ().OfType<RecyclerView> ().FirstOrDefault ();
 				switch (words [0]) {
 				case "select":
-					var item = Views (screen, false).Where (x => x.HasOnClickListeners).ElementAtOrDefault (n);
+					var rows = screen.Descendants ().OfType<RecyclerView> ().SelectMany (l => l.Descendants ().Skip (1));
+					var item = screen.Descendants ().Except (rows).Where (x => x.HasOnClickListeners).ElementAtOrDefault (n);
 					if (item == null)
 						Console.WriteLine ("no bottom-bar item " + n);
 					else
@@ -63,7 +64,7 @@ namespace Launcher
 					break;
 				case "tap":
 					var row = list == null ? null : Children (list).FirstOrDefault (r => list.GetChildAdapterPosition (r) == n);
-					var target = row == null ? null : Views (row).FirstOrDefault (x => x.HasOnClickListeners);
+					var target = row?.Descendants ().FirstOrDefault (x => x.HasOnClickListeners);
 					if (target == null)
 						Console.WriteLine ("row " + n + " is not on the screen or not clickable");
 					else
@@ -85,17 +86,6 @@ namespace Launcher
 
 		static IEnumerable<View> Children (View view) =>
 			view is ViewGroup g ? Enumerable.Range (0, g.ChildCount).Select (g.GetChildAt) : Enumerable.Empty<View> ();
-
-		/// <summary>The view and those below it, in drawing order; intoLists false leaves out the rows of lists.</summary>
-		static IEnumerable<View> Views (View view, bool intoLists = true)
-		{
-			yield return view;
-			if (view is RecyclerView && !intoLists)
-				yield break;
-			foreach (var child in Children (view))
-				foreach (var v in Views (child, intoLists))
-					yield return v;
-		}
 
 		static void Print (Activity activity)
 		{

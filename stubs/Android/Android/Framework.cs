@@ -92,9 +92,6 @@ namespace Android.Text
 
 		internal List<(int Start, int End, string Tag, string Attribute, object Value)> Spans { get; }
 
-		/// <summary>The drawable an img span holds, as the image getter gave it.</summary>
-		public object ImageAt (int index) => Spans.Find (s => s.Tag == "img" && s.Start == index).Value;
-
 		public override string ToString () => text;
 	}
 

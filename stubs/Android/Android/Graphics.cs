@@ -345,11 +345,7 @@ namespace Android.Graphics
 
 		public Region (Rect r) => R.SetRect (SK (r));
 
-		public Region (int left, int top, int right, int bottom) => R.SetRect (new SKRectI (left, top, right, bottom));
-
 		public Region (Region region) => R.SetRegion (region.R);
-
-		public bool IsEmpty => R.IsEmpty;
 
 		public Rect Bounds => new Rect (R.Bounds.Left, R.Bounds.Top, R.Bounds.Right, R.Bounds.Bottom);
 
@@ -460,7 +456,6 @@ namespace Android.Graphics
 		/// <summary>The views drawn on this canvas, in order.</summary>
 		public List<Android.Views.View> Drawn { get; } = new List<Android.Views.View> ();
 
-		public int SaveCount => C.SaveCount;
 		/// <summary>Saves the matrix and clip; the result is the count to restore to.</summary>
 		public int Save () => C.Save ();
 		public void RestoreToCount (int saveCount) => C.RestoreToCount (saveCount);

@@ -11,7 +11,7 @@ namespace AndroidX.Core.JavaSide
 	public abstract class SparseArrayKt<TArray, TValue> where TArray : SparseArrayOf<TValue>, new()
 	{
 		public static int GetSize (TArray array) => array.Size ();
-		public static bool Contains (TArray array, int key) => array.IndexOfKey (key) >= 0;
+		public static bool Contains (TArray array, int key) => ContainsKey (array, key);
 		public static bool ContainsKey (TArray array, int key) => array.IndexOfKey (key) >= 0;
 		public static bool ContainsValue (TArray array, TValue value) => array.IndexOfValue (value) >= 0;
 		public static void Set (TArray array, int key, TValue value) => array.Put (key, value);
