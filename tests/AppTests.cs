@@ -99,9 +99,14 @@ namespace Tests
 			Assert.Equal (title, thread.Current.FindViewById<TextView> (Resource.Id.overview_article_title).Text);
 		}
 
-		[Fact]
-		public void TappingACardOpensItsArticle ()
+		[Theory]
+		[InlineData (0)]
+		[InlineData (2)]
+		public async Task TappingACardOpensItsArticle (int insertedAtTop)
 		{
+			var adapter = (MediumArticleAdapter) List.GetAdapter ();
+			var newer = (await api.GetArticlesBySection (page: 2)).data.Take (insertedAtTop).ToList ();
+			thread.RunOnMainThread (() => adapter.InsertItems (newer));
 			var card = List.Descendants ().First (v => v.Id == Resource.Id.MedPostPost);
 			var title = card.FindViewById<TextView> (Resource.Id.MedPostTitle).Text;
 

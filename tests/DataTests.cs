@@ -81,10 +81,10 @@ namespace Tests
 			return n;
 		}
 
-		static void AddRow ()
+		static void AddRow (string body = "<p>x</p>")
 		{
 			var db = SQLiteDatabase.OpenDatabase (copy, null, DatabaseOpenFlags.OpenReadwrite);
-			db.ExecSQL ("INSERT INTO articles (title, body, category) VALUES (?, ?, ?)", new object [] { "Local", "<p>x</p>", "Science" });
+			db.ExecSQL ("INSERT INTO articles (title, body, category) VALUES (?, ?, ?)", new object [] { "Local", body, "Science" });
 			db.Close ();
 		}
 
@@ -104,10 +104,13 @@ namespace Tests
 		{
 			var helper = new DBHelper (App.Context ());
 			Count (helper.WritableDatabase);
-			AddRow ();
+			AddRow (new string ('x', 20000));
+			var bundled = File.ReadAllBytes (Path.Combine (App.Root, "002_norvoLix", "Resources", "raw", "db.sqlite"));
+			Assert.True (new FileInfo (copy).Length > bundled.Length);
 
 			helper.UpdateDatabase ();
 
+			Assert.Equal (bundled, File.ReadAllBytes (copy));
 			Assert.Equal (5, Count (helper.WritableDatabase));
 		}
 	}

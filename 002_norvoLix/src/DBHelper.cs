@@ -129,7 +129,7 @@ namespace norvoLix{
                 Stream res = null;
                 FileStream fs = null;
                 res = context.Resources.OpenRawResource(Resource.Raw.db);
-                fs = new FileStream(dbPath, FileMode.OpenOrCreate, FileAccess.Write);
+                fs = new FileStream(dbPath, FileMode.Create, FileAccess.Write);
                 if (res != null && fs != null)
                     CopySQLiteDB(res, fs);
             }

@@ -142,7 +142,7 @@ namespace norvoLix
                 vh._Details.Text = list[position].date.TimeConversion();
                 glide.Load(ImageUrlOptimizer.OptimizedUrlForArticle(list[position].thumbnail, "small")).Into(vh._Thumbnail);
                 vh._CardView.SetOnClickListener(this);
-                vh._CardView.Tag = position; // assign position
+                vh._CardView.Tag = vh; // the holder knows its current position
             }
             else if( holder.ItemViewType == UNIFIED_NATIVE_AD_VIEW_TYPE)
             {
@@ -201,7 +201,7 @@ namespace norvoLix
         {
             if(v.Id == Resource.Id.MedPostPost)
             {
-                var post = list[(int)v.Tag];
+                var post = list[((MediumArticleVH)v.Tag).AdapterPosition];
                 ActionPerformer.OpenArticleView(post, activity);
             }
         }

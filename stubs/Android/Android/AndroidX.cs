@@ -93,6 +93,21 @@ namespace AndroidX.RecyclerView.Widget
 			}
 		}
 
+		/// <summary>
+		/// Rows inserted at or above the first one shown leave the shown rows on the screen: they move
+		/// down in the adapter without being bound again, as RecyclerView keeps their views.
+		/// </summary>
+		internal void Inserted (int positionStart, int itemCount)
+		{
+			if (holders.Count == 0 || positionStart > first) {
+				Relayout ();
+				return;
+			}
+			first += itemCount;
+			foreach (var holder in holders)
+				holder.AdapterPosition += itemCount;
+		}
+
 		/// <summary>Scrolls the window so the row at position is the first shown, and tells the scroll listeners.</summary>
 		public void ScrollToPosition (int position)
 		{
@@ -125,7 +140,7 @@ namespace AndroidX.RecyclerView.Widget
 			public void NotifyDataSetChanged () => recycler?.Relayout ();
 			public void NotifyItemInserted (int position) => recycler?.Relayout ();
 			public void NotifyItemRemoved (int position) => recycler?.Relayout ();
-			public void NotifyItemRangeInserted (int positionStart, int itemCount) => recycler?.Relayout ();
+			public void NotifyItemRangeInserted (int positionStart, int itemCount) => recycler?.Inserted (positionStart, itemCount);
 		}
 
 		public abstract class ViewHolder : Java.Lang.Object
