@@ -17,7 +17,7 @@ sealed class IOnItemSelectedListenerImplementor : global::Java.Lang.Object, IOnI
 		global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/me/valdatec/lib/OnItemSelectedListenerImplementor", "()V"),
 		global::Android.Runtime.JniHandleOwnership.TransferLocalRef)
 	{
-		global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+		global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
         // sender is stored only after the Java instance exists, and is passed as the event sender.
         this.sender = sender;
 	}
